@@ -1,0 +1,21 @@
+using UnityEngine;
+
+public class BTN_Music : MonoBehaviour {
+
+	// Use this for initialization
+	void Start () {
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+
+	/// <summary>
+	/// Checkbox callback that receives the new checked state.
+	/// </summary>
+	void OnActivate( bool isChecked )
+	{
+	}
+}
