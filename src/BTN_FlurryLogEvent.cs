@@ -1,4 +1,5 @@
 using UnityEngine;
+using FlurrySDK;
 
 public class BTN_FlurryLogEvent : MonoBehaviour {
 	/// <summary>
@@ -18,5 +19,6 @@ public class BTN_FlurryLogEvent : MonoBehaviour {
 
 	void OnClick()
 	{
+		Flurry.LogEvent(eventId);
 	}
 }

@@ -17,5 +17,6 @@ public class BTN_Music : MonoBehaviour {
 	/// </summary>
 	void OnActivate( bool isChecked )
 	{
+		GlobalSettings.Instance.soundSettings.SetMusicVolume(isChecked ? 1f : 0f);
 	}
 }

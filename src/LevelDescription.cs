@@ -1,0 +1,5 @@
+[System.Serializable]
+public class LevelDescription {
+	public string sceneName;
+	public bool isReversed;
+}
