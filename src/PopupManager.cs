@@ -12,7 +12,7 @@ public class PopupManager : MonoBehaviour {
 	/// <summary>
 	/// One popup per type, in the order of PopupType.
 	/// </summary>
-	public GameObject[] popups = new GameObject[(int)PopupType.COUNT];
+	public GameObject[] popups;
 
 	void Awake()
 	{

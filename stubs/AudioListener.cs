@@ -3,7 +3,7 @@ using System;
 
 namespace UnityEngine
 {
-	public class AudioListener : Component
+	public class AudioListener
 	{
 		static float listenerVolume = 1;
 

@@ -10,7 +10,5 @@ namespace UnityEngine
 		internal override bool Exists => gameObject;
 
 		public T GetComponent<T>() where T : Component => gameObject.GetComponent<T>();
-
-		public T GetComponentInChildren<T>() where T : Component => gameObject.GetComponentInChildren<T>();
 	}
 }
