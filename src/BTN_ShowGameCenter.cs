@@ -26,7 +26,7 @@ public class BTN_ShowGameCenter : MonoBehaviour {
 				if(GlobalSettings.Instance)
 				{
 					int levelId = GlobalSettings.Instance.levelsManager.currentLevel;
-					LevelDescription currentLevelDescription = GlobalSettings.Instance.levelsManager.currentLevelDescriptions[levelId] as LevelDescription;
+					LevelDescription currentLevelDescription = GlobalSettings.Instance.levelsManager.currentLevelDescriptions[levelId];
 					if(currentLevelDescription != null)
 					{
 						// The id from scene name and reversed flag indexes leaderboardNames, so it
